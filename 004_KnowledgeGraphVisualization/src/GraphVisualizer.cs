@@ -180,7 +180,7 @@ namespace KnowledgeGraph.Visualization
                     n.UserData = node.UserData;
 
                 //Add Properties To The Node (could be very loud if all of these are distinct names, so needs to be middle split by ',' probably)
-                if (node.Properties.Count > 0) n.LabelText += '\n' + string.Join('\n', node.Properties.Select(t => t.Key + ": " + t.Value));
+                if (node.Properties.Count > 0) n.LabelText += '\n' + string.Join("\n", node.Properties.Select(t => t.Key + ": " + t.Value));
                 graph.AddNode(n);
             }
 

@@ -195,7 +195,7 @@ namespace KnowledgeGraph.Visualization
                 if (n.Properties.Count > 0)
                 {
                     nViz.LabelText = $"{nViz.LabelText}\n" +
-                        string.Join('\n', n.Properties.Select(t => $"{t.Key}: {t.Value}"));
+                        string.Join("\n", n.Properties.Select(t => $"{t.Key}: {t.Value}"));
                 }
 
                 nViz.Label.FontSize = 12;

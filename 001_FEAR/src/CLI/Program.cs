@@ -1,23 +1,30 @@
 using FEAR.CLI.DataFormats;
 using FEAR.Domain.GraphCodifier;
 using FEAR.GFEAR;
+using System.Windows.Forms;
 using KnowledgeGraph.Core.GraphManager;
+using KnowledgeGraph.Visualization;
 using VDS.RDF.Writing;
 
 namespace FEAR.CLI
 {
     /// <summary>
-    /// The start of `fear`: codifies artifact records into an RDF knowledge graph and writes it as Turtle.
+    /// The start of `fear`: codifies artifact records into an RDF knowledge graph, writes it as
+    /// Turtle and, with --visualize, shows it in a window.
     /// </summary>
     public static class Program
     {
-        private const string Usage = "usage: fear <artifact-file>... [--input-format NAME] [--output FILE]";
+        private const string Usage = "usage: fear <artifact-file>... [--input-format NAME] [--output FILE] " +
+            "[--visualize graph|rdf] [--colorise] [--no-bucket-times] [--no-compress-types]";
 
+        [STAThread]
         public static int Main(string[] args)
         {
             var files = new List<string>();
             string format = "json";
             string? output = null;
+            string? visualize = null;
+            var visualizerContext = new GraphVisualizerContext();
             for (int i = 0; i < args.Length; i++)
             {
                 switch (args[i])
@@ -28,12 +35,30 @@ namespace FEAR.CLI
                     case "--output" when i + 1 < args.Length:
                         output = args[++i];
                         break;
+                    case "--visualize" when i + 1 < args.Length:
+                        visualize = args[++i];
+                        break;
+                    case "--colorise":
+                        visualizerContext.Colorise = true;
+                        break;
+                    case "--no-bucket-times":
+                        visualizerContext.BucketTimes = false;
+                        break;
+                    case "--no-compress-types":
+                        visualizerContext.CompressTypes = false;
+                        break;
                     default:
                         files.Add(args[i]);
                         break;
                 }
             }
-            if (files.Count == 0 || files.Any(f => f.StartsWith("--")))
+            IGraphVisualizer? visualizer = visualize switch
+            {
+                "graph" => new GraphVisualizer(),
+                "rdf" => new PureRdfVisualizer(),
+                _ => null,
+            };
+            if (files.Count == 0 || files.Any(f => f.StartsWith("--")) || (visualize != null && visualizer == null))
             {
                 Console.Error.WriteLine(Usage);
                 return 1;
@@ -58,6 +83,15 @@ namespace FEAR.CLI
             else
                 new CompressingTurtleWriter().Save(graph, output);
             Console.Error.WriteLine($"{codified} records codified, {skipped} skipped, {graph.Triples.Count} triples");
+
+            if (visualizer != null)
+            {
+                var viewer = visualizer.Visualize(graphManager, visualizerContext);
+                viewer.Dock = DockStyle.Fill;
+                var form = new Form { Text = "fear: " + string.Join(", ", files), Width = 1400, Height = 900 };
+                form.Controls.Add(viewer);
+                Application.Run(form);
+            }
             return 0;
         }
 
