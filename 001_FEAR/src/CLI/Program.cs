@@ -1,7 +1,7 @@
+using System.Windows.Forms;
 using FEAR.CLI.DataFormats;
 using FEAR.Domain.GraphCodifier;
 using FEAR.GFEAR;
-using System.Windows.Forms;
 using KnowledgeGraph.Core.GraphManager;
 using KnowledgeGraph.Visualization;
 using VDS.RDF.Writing;
