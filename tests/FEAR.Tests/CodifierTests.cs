@@ -31,7 +31,9 @@ namespace FEAR.Tests
 
             var service = gm.OfType("uco-observable:WindowsService").Single();
             Assert.Contains(gm.Uri("uco-observable:Process"), gm.Objects(service, "rdf:type"));
-            Assert.Equal(new[] { "Automatic", "Running" }, gm.Objects(service, "uco-observable:startTime").Select(Graphs.Value).OrderBy(v => v));
+            Assert.Equal("2024-05-01T10:00:02Z", gm.Follow(service, "uco-observable:startTime").Value());
+            Assert.Equal("Automatic", gm.Follow(service, "uco-observable:startType").Value());
+            Assert.Equal("Running", gm.Follow(service, "uco-observable:serviceStatus").Value());
             Assert.Single(gm.OfType("uco-observable:File"));
         }
 
@@ -40,14 +42,16 @@ namespace FEAR.Tests
         {
             var gm = Graphs.Codify("{'Type':'NetworkConnection','PID':7,'Connections':[" +
                 "{'Src':{'IPAddress':'10.0.0.5','Port':1},'Dst':{'IPAddress':'1.1.1.1','Port':443}}," +
-                "{'Src':{'IPAddress':'10.0.0.5','Port':2},'Dst':{'IPAddress':'8.8.8.8','Port':53}}]}");
+                "{'Src':{'IPAddress':'10.0.0.5','Port':2},'Dst':{'IPAddress':'8.8.8.8','Port':53}}," +
+                "{'Src':{'IPAddress':'10.0.0.5','Port':1},'Dst':{'IPAddress':'9.9.9.9','Port':80}}]}");
 
             var facet = gm.OfType("uco-observable:ProcessFacet").Single();
             var bag = gm.Follow(facet, "prov:wasDerivedFrom");
-            var ports = new[] { "rdf:_1", "rdf:_2" }.Select(member =>
+            var ports = new[] { "rdf:_1", "rdf:_2", "rdf:_3" }.Select(member =>
                 gm.Follow(bag, member, "uco-core:hasFacet", "uco-observable:destinationPort").Value());
-            Assert.Equal(new[] { "443", "53" }, ports);
-            Assert.Equal(3, gm.OfType("uco-observable:IPAddress").Count);
+            Assert.Equal(new[] { "443", "53", "80" }, ports);
+            Assert.Equal(4, gm.OfType("uco-observable:IPAddress").Count);
+            Assert.Equal(3, gm.OfType("uco-observable:NetworkConnection").Count);
         }
 
         [Fact]
@@ -62,13 +66,17 @@ namespace FEAR.Tests
         }
 
         [Fact]
-        public void ProcessViewLinksItsParentFromTheFacet()
+        public void ProcessViewLinksItsParentFromTheFacetAndMatchesTheStoredProcesses()
         {
-            var gm = Graphs.Codify("{'Type':'MemProcFS+ProcessView','Name':'a.exe','FullName':'C:/a.exe','PID':9,'PPID':4}");
+            var gm = Graphs.Codify(Process, "{'Type':'MemProcFS+ProcessView','Name':'a.exe','FullName':'C:/a.exe','PID':612,'PPID':4}",
+                "{'Type':'MemProcFS+ProcessView','Name':'svchost.exe','PID':4120,'PPID':612}");
 
-            var facet = gm.OfType("uco-observable:ProcessFacet").Single(f => gm.Objects(f, "uco-observable:parent").Any());
+            Assert.Equal(3, gm.OfType("uco-observable:Process").Count);
+            var facet = gm.OfType("uco-observable:ProcessFacet").Single(f => gm.Objects(f, "uco-observable:binary").Any());
             Assert.Equal("C:/a.exe", gm.Follow(facet, "uco-observable:binary").Value());
-            Assert.Equal("4", gm.Follow(facet, "uco-observable:parent", "uco-observable:hasFacet", "uco-observable:pid").Value());
+            var pid = (ILiteralNode)gm.Follow(facet, "uco-observable:pid");
+            Assert.Equal(gm.Uri("xsd:integer"), gm.MaterializedGraph.Graph.CreateUriNode(pid.DataType));
+            Assert.Equal("4", gm.Follow(facet, "uco-observable:parent", "uco-core:hasFacet", "uco-observable:pid").Value());
         }
 
         [Fact]
@@ -97,23 +105,24 @@ namespace FEAR.Tests
         }
 
         [Fact]
-        public void WindowsAccountIsNamedByItsIriSegment()
+        public void WindowsAccountIsNamedByItsIriSegmentAndRefreshedByANewerLogon()
         {
-            const string account = "{'Type':'WindowsUserAccount','UID':1001,'SID':'S-1-5-21','MID':'PC 1','Username':'alice','LastLogonTime':'2024-05-01T09:58:41Z'," +
-                "'AccountExpiryTime':null,'LastLoginFailureTime':null,'FailedLogonCount':0,'TotalLogonCount':%N}";
-            var gm = Graphs.Codify(account.Replace("%N", "1"), account.Replace("%N", "2"));
+            const string account = "{'Type':'WindowsUserAccount','UID':1001,'SID':'S-1-5-21','MID':'PC 1','Username':'alice','LastLogonTime':'2024-05-01T09:58:%N'," +
+                "'AccountExpiryTime':null,'LastLoginFailureTime':null,'FailedLogonCount':0,'TotalLogonCount':0}";
+            var gm = Graphs.Codify(account.Replace("%N", "41Z"), account.Replace("%N", "41Z"), account.Replace("%N", "50Z"));
 
             var node = (IUriNode)gm.OfType("uco-observable:WindowsAccount").Single();
             Assert.Equal("https://fear.example/kg/Authority/PC%201/Users/1001", node.Uri.AbsoluteUri);
             Assert.Equal(2, gm.Objects(node, "uco-core:hasFacet").Count);
+            Assert.Equal("2024-05-01T09:58:50Z", gm.Follow(gm.OfType("uco-observable:DigitalAccountFacet").Single(), "uco-observable:lastLoginTime").Value());
             Assert.Equal("PC 1", gm.Follow(gm.OfType("uco-observable:AccountIssuer").Single(), "uco-observable:accountIssuerName").Value());
         }
 
         [Fact]
-        public void UnixAccountMatchesWhenBothLackTheLoginTime()
+        public void UnixAccountIsUpdatedByALaterRecord()
         {
-            const string account = "{'Type':'UnixUserAccount','UID':1000,'GID':1000,'Username':'bob','HomeDir':'%H','Shell':'/bin/sh'}";
-            var gm = Graphs.Codify(account.Replace("%H", "/home/bob"), account.Replace("%H", "/srv/bob"));
+            const string account = "{'Type':'UnixUserAccount','UID':1000,'GID':1000,'Username':'bob','HomeDir':'%H','Shell':'/bin/sh','lastLoginTime':'2024-05-0%DT09:58:41Z'}";
+            var gm = Graphs.Codify(account.Replace("%H", "/home/bob").Replace("%D", "1"), account.Replace("%H", "/srv/bob").Replace("%D", "2"));
 
             var facet = gm.OfType("uco-observable:DigitalAccountFacet").Single();
             Assert.Equal("/srv/bob", gm.Follow(facet, "uco-observable:homeDirectory").Value());

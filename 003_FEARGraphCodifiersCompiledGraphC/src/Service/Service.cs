@@ -42,8 +42,8 @@ namespace FEAR.GraphCodifiers.Compiled.GraphCodify.CaseOntology.Service
         public override void Execute(IGraphCodifierContext context)
         {
             Entity service = context.GraphService.CreateEphemeralEntity("service", "uco-observable:WindowsService");
-            context.GraphService.AddProperty(service, "uco-observable:startTime", "xsd:string", context.Data["State"]);
-            context.GraphService.AddProperty(service, "uco-observable:startTime", "xsd:string", context.Data["StartType"]);
+            context.GraphService.AddProperty(service, "uco-observable:serviceStatus", "xsd:string", context.Data["State"]);
+            context.GraphService.AddProperty(service, "uco-observable:startType", "xsd:string", context.Data["StartType"]);
 
             Entity exeFile = context.GraphService.CreateEphemeralEntity("exeFile", "uco-observable:File");
             Entity exeFileFacet = context.GraphService.CreateEphemeralEntity("exeFileFacet", "uco-observable:FileFacet");

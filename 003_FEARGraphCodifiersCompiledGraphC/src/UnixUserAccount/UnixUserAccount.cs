@@ -64,7 +64,6 @@ namespace FEAR.GraphCodifiers.Compiled.GraphCodify.CaseOntology.UnixUserAccount
             context.GraphService.AddProperty(digitalAccountFacet, "uco-observable:lastLoginTime", "xsd:DateTime", context.Data["lastLoginTime"]);
             digitalAccountFacet.IdentifiedBy(FindEntity.IdentifiedByCondition.Any, "uco-observable:displayName");
             digitalAccountFacet.IdentifiedBy(FindEntity.IdentifiedByCondition.Any, "uco-observable:accountLogin");
-            digitalAccountFacet.IdentifiedBy(FindEntity.IdentifiedByCondition.All, "uco-observable:lastLoginTime");
 
             Entity accountFacet = context.GraphService.CreateEphemeralEntity("accountFacet", "uco-observable:AccountFacet");
             // The accountIdentifier is the UID, not an SID; GID and Shell are accepted but not

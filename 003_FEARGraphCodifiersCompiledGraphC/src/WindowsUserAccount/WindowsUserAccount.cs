@@ -69,10 +69,9 @@ namespace FEAR.GraphCodifiers.Compiled.GraphCodify.CaseOntology.WindowsUserAccou
             context.GraphService.AddProperty(digitalAccountFacet, "uco-observable:accountLogin", "xsd:String", context.Data["Username"]);
             context.GraphService.AddProperty(digitalAccountFacet, "uco-observable:lastLoginTime", "xsd:DateTime", context.Data["LastLogonTime"]);
             // displayName and accountLogin are Any conditions, so matching either can identify an
-            // existing facet, while lastLoginTime, marked All, must also match.
+            // existing facet; lastLoginTime is not matched, so a newer logon updates the facet.
             digitalAccountFacet.IdentifiedBy(FindEntity.IdentifiedByCondition.Any, "uco-observable:displayName");
             digitalAccountFacet.IdentifiedBy(FindEntity.IdentifiedByCondition.Any, "uco-observable:accountLogin");
-            digitalAccountFacet.IdentifiedBy(FindEntity.IdentifiedByCondition.All, "uco-observable:lastLoginTime");
 
             Entity accountFacet = context.GraphService.CreateEphemeralEntity("accountFacet", "uco-observable:AccountFacet");
             context.GraphService.AddProperty(accountFacet, "uco-observable:accountIdentifier", "xsd:String", context.Data["SID"]);

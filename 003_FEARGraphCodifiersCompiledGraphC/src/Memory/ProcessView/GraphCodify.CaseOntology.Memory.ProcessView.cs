@@ -52,7 +52,7 @@ namespace FEAR.GraphCodifiers.Compiled.GraphCodify.CaseOntology.Memory.ProcessVi
             // a matched process rather than select it.
             context.GraphService.AddProperty(processFacet, "uco-observable:binary", "xsd:String", context.Data["FullName"]);
             context.GraphService.AddProperty(processFacet, "uco-observable:name", "xsd:String", context.Data["Name"]);
-            context.GraphService.AddProperty(processFacet, "uco-observable:pid", "xsd:Integer", context.Data["PID"]);
+            context.GraphService.AddProperty(processFacet, "uco-observable:pid", "xsd:integer", context.Data["PID"]);
             
             // Add attributes for parent process
             Entity parentEntity = context.GraphService.CreateEphemeralEntity("parentProcess", "uco-observable:Process");
@@ -61,17 +61,17 @@ namespace FEAR.GraphCodifiers.Compiled.GraphCodify.CaseOntology.Memory.ProcessVi
             Entity parentFacet = context.GraphService.CreateEphemeralEntity("parentProcessFacet", "uco-observable:ProcessFacet");
             context.GraphService.AddProperty(parentFacet, "uco-observable:pid", "xsd:integer", context.Data["PPID"]);
             parentFacet.IdentifiedBy(IdentifiedByCondition.All, "uco-observable:pid");
-            context.GraphService.AddProperty(parentEntity, "uco-observable:hasFacet", parentFacet);
-            parentEntity.IdentifiedBy(IdentifiedByCondition.All, "uco-observable:hasFacet", parentFacet);
+            context.GraphService.AddProperty(parentEntity, "uco-core:hasFacet", parentFacet);
+            parentEntity.IdentifiedBy(IdentifiedByCondition.All, "uco-core:hasFacet", parentFacet);
             // The parent is linked from the child's facet, not from the child entity itself.
             context.GraphService.AddProperty(processFacet, "uco-observable:parent", parentEntity);
 
             // Identify process entity
             processFacet.IdentifiedBy(IdentifiedByCondition.All, "uco-observable:pid");
-            // This codifier links facets with uco-observable:hasFacet while the other codifiers
-            // use uco-core:hasFacet, so entities built here do not match theirs by facet.
-            context.GraphService.AddProperty(processEntity, "uco-observable:hasFacet", processFacet);
-            processEntity.IdentifiedBy(IdentifiedByCondition.All, "uco-observable:hasFacet", processFacet);
+            // Facets are linked with uco-core:hasFacet, as in the other codifiers, so a process
+            // they stored is matched by its facet.
+            context.GraphService.AddProperty(processEntity, "uco-core:hasFacet", processFacet);
+            processEntity.IdentifiedBy(IdentifiedByCondition.All, "uco-core:hasFacet", processFacet);
             // Only the child is passed in; the parent is reached through the facet's parent
             // property.
             context.FindOrUpdateEntity(processEntity);

@@ -57,8 +57,8 @@ namespace FEAR.GraphCodifiers.Compiled.GraphCodify.CaseOntology.NetworkConnectio
             AddDefaultNamespace("owl");
             AddDefaultNamespace("xml");
             AddNamespacePrefix("sh", new Uri("http://www.w3.org/ns/shacl#"));
-            // The uco-* prefixes map to short URIs rather than the full ontology namespaces
-            // imported above.
+            // The uco-* prefixes are prefixed names of the uco import above, which the graph
+            // expands to the full ontology namespaces when it registers them.
             AddNamespacePrefix("uco-core", new Uri("uco:core"));
             AddNamespacePrefix("uco-observable", new Uri("uco:observable"));
             AddNamespacePrefix("uco-action", new Uri("uco:action"));
@@ -138,11 +138,12 @@ namespace FEAR.GraphCodifiers.Compiled.GraphCodify.CaseOntology.NetworkConnectio
                 context.GraphService.AddProperty(networkConnectionFacetEphemeralEntity, "uco-observable:destinationPort", "xsd:integer", networkConnectionItemNEO?.Dst?.Port);
                 context.GraphService.AddProperty(networkConnectionFacetEphemeralEntity, "uco-observable:localAddress", localIpAddressEphemeralEntity);
                 context.GraphService.AddProperty(networkConnectionFacetEphemeralEntity, "uco-observable:remoteAddress", remoteIpAddressEphemeralEntity);
-                // The connection facet is matched on local address plus source port only; two
-                // connections that share both but differ in remote address or destination port
-                // resolve to the same facet.
+                // The connection facet is matched on both addresses and both ports, so two
+                // connections that differ in any of them resolve to different facets.
                 networkConnectionFacetEphemeralEntity.IdentifiedBy(IdentifiedByCondition.AllPropertyEquivalence, "uco-observable:localAddress", localIpAddressEphemeralEntity);
                 networkConnectionFacetEphemeralEntity.IdentifiedBy(IdentifiedByCondition.AllPropertyEquivalence, "uco-observable:sourcePort");
+                networkConnectionFacetEphemeralEntity.IdentifiedBy(IdentifiedByCondition.AllPropertyEquivalence, "uco-observable:remoteAddress", remoteIpAddressEphemeralEntity);
+                networkConnectionFacetEphemeralEntity.IdentifiedBy(IdentifiedByCondition.AllPropertyEquivalence, "uco-observable:destinationPort");
                 #endregion networkConnectionFacet
                 context.GraphService.AddProperty(networkConnectionEphemeralEntity, "uco-core:hasFacet", networkConnectionFacetEphemeralEntity);
                 networkConnectionEphemeralEntity.IdentifiedBy(IdentifiedByCondition.AllPropertyEquivalence, "uco-core:hasFacet", networkConnectionFacetEphemeralEntity);
