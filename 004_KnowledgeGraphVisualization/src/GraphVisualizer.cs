@@ -37,9 +37,9 @@ namespace KnowledgeGraph.Visualization
         /// <returns>String supposed to be an ID</returns>
         public string UriToId(Uri u)
         {
-            // Only the last path segment is kept, so a fragment such as "#type" stays attached and
+            // A fragment such as "#type" is the ID; otherwise the last path segment is kept, so
             // different hosts or paths with the same final segment map to the same ID.
-            return u.Segments.Last();
+            return u.Fragment.Length > 1 ? u.Fragment.Substring(1) : u.Segments.Last();
         }
 
         /// <summary>
@@ -198,11 +198,11 @@ namespace KnowledgeGraph.Visualization
                 }
             }
             //Force graph nodes of the same type into the same layer
-            foreach (var name in graph.Nodes.Where(t => !t.Id.StartsWith("DT:")).Select(t => UriToId(t.Id)).Distinct())
+            foreach (var name in graph.Nodes.Where(t => !t.Id.StartsWith("DT:")).Select(t => NodeMap.TryGetValue(t.Id, out var m) ? m.DataType : null).Where(t => t != null).Distinct())
             {
-                // Grouping is by the last URI segment of the node ID, so nodes with the same final
-                // segment share a layer.
-                var nodes = graph.Nodes.Where(t => !t.Id.StartsWith("DT:")).Where(t => UriToId(t.Id) == name);
+                // Grouping is by the rdf:type compressed into the node; nodes without one are not
+                // pinned.
+                var nodes = graph.Nodes.Where(t => !t.Id.StartsWith("DT:")).Where(t => NodeMap.TryGetValue(t.Id, out var m) && m.DataType == name);
                 graph.LayerConstraints.PinNodesToSameLayer(nodes.ToArray());
             }
 
@@ -237,8 +237,8 @@ namespace KnowledgeGraph.Visualization
         /// </summary>
         string selectedNodeId = "";
         /// <summary>
-        /// Clicking the selected node again clears its highlight but keeps selectedNodeId, so
-        /// hovering will still skip it.
+        /// Clicking the selected node again clears its highlight and the selection; clicking
+        /// another node clears the previous one's highlight first.
         /// </summary>
         private void GraphVisualizer_MouseUp(object? sender, MsaglMouseEventArgs e)
         {
@@ -255,16 +255,22 @@ namespace KnowledgeGraph.Visualization
                     {
                         edge.Attr.Color = Color.Black;
                     }
+                    selectedNodeId = "";
                 }
                 else
                 {
+                    var previous = viewer?.Graph?.Nodes.FirstOrDefault(t => t.Id == selectedNodeId);
+                    if (previous != null)
+                    {
+                        previous.Attr.LineWidth = 1;
+                        foreach (Microsoft.Msagl.Drawing.Edge edge in previous.Edges)
+                            edge.Attr.Color = Color.Black;
+                    }
                     //select future clicks if there is a click elsewhere
                     node.Attr.LineWidth = 2;
                     //select edges too
                     foreach (Microsoft.Msagl.Drawing.Edge edge in node.Edges)
                     {
-                        // Selecting a new node does not clear the highlight on the previously
-                        // selected one.
                         edge.Attr.Color = Color.Green;
                     }
                     //Store the current selected node

@@ -298,16 +298,24 @@ namespace KnowledgeGraph.Visualization
 
             if (oldObj is not null)
             {
-                // Clicking the selected node again only resets its look; selectedNodeId is kept,
-                // so the next click on it marks it as selected again.
+                // Clicking the selected node again resets its look and clears the selection, so
+                // the next click on it marks it as selected again.
                 if (oldObj.Id == selectedNodeId)
                 {
                     oldObj.Attr.LineWidth = 1;
                     foreach (var me in oldObj.Edges)
                         me.Attr.Color = Microsoft.Msagl.Drawing.Color.Black;
+                    selectedNodeId = "";
                 }
                 else
                 {
+                    var previous = gViewer?.Graph?.Nodes.FirstOrDefault(t => t.Id == selectedNodeId);
+                    if (previous is not null)
+                    {
+                        previous.Attr.LineWidth = 1;
+                        foreach (var me in previous.Edges)
+                            me.Attr.Color = Microsoft.Msagl.Drawing.Color.Black;
+                    }
                     oldObj.Attr.LineWidth = 2;
                     foreach (var me in oldObj.Edges)
                         me.Attr.Color = Microsoft.Msagl.Drawing.Color.Green;

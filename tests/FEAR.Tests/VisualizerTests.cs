@@ -28,7 +28,8 @@ namespace FEAR.Tests
             var bucket = graph.Nodes.Single(n => n.Id.StartsWith("DT:"));
             Assert.Equal("DT:2024-05-01T10:00:00Z", bucket.Id);
             Assert.Equal(new[] { "mostRecentRunTime", "startTime" }, bucket.Edges.Select(e => e.LabelText).OrderBy(l => l));
-            Assert.DoesNotContain(graph.Edges, e => e.LabelText == "22-rdf-syntax-ns");
+            Assert.DoesNotContain(graph.Edges, e => e.LabelText == "type");
+            Assert.Contains(graph.LayerConstraints.SameLayers, layer => layer.Length == 2 && layer.All(n => n.LabelText.Split('\n')[0] == "Process"));
         }
 
         [Fact]
@@ -37,7 +38,7 @@ namespace FEAR.Tests
             var graph = Visualize(new GraphVisualizer(), compressTypes: false, bucketTimes: false, colorise: true);
 
             Assert.DoesNotContain(graph.Nodes, n => n.Id.StartsWith("DT:") || n.LabelText.StartsWith("Process"));
-            Assert.Contains(graph.Edges, e => e.LabelText == "22-rdf-syntax-ns" && e.Target.Id.EndsWith("/observable/Process"));
+            Assert.Contains(graph.Edges, e => e.LabelText == "type" && e.Target.Id.EndsWith("/observable/Process"));
             var busiest = graph.Nodes.OrderByDescending(n => n.Edges.Count()).First();
             Assert.Equal((255, 69), (busiest.Attr.FillColor.R, busiest.Attr.FillColor.G));
             Assert.True(busiest.Attr.FillColor.A > graph.Nodes.Min(n => n.Attr.FillColor.A));
