@@ -73,7 +73,7 @@ namespace FEAR.GraphCodifiers.Compiled.GraphCodify.CaseOntology.NetworkConnectio
         {
             #region prefetch
             // Node shape: prefetch
-            Entity prefetch = context.GraphService.CreateEphemeralEntity("prefetch", "uco-observable:Process");
+            Entity process = context.GraphService.CreateEphemeralEntity("prefetch", "uco-observable:Process");
             #endregion prefetch
             #region processFacet
             // Node shape: processFacet
@@ -158,14 +158,14 @@ namespace FEAR.GraphCodifiers.Compiled.GraphCodify.CaseOntology.NetworkConnectio
             // finds this facet and updates its connection bag instead of creating a second one.
             processFacetEphemeralEntity.IdentifiedBy(IdentifiedByCondition.AllPropertyEquivalence, "uco-observable:pid");
             #endregion processFacet
-            context.GraphService.AddProperty(prefetch, "uco-core:hasFacet", processFacetEphemeralEntity);
+            context.GraphService.AddProperty(process, "uco-core:hasFacet", processFacetEphemeralEntity);
             // The Process is matched through its facet, so its identity follows the PID match
             // above.
-            prefetch.IdentifiedBy(IdentifiedByCondition.AllPropertyEquivalence, "uco-core:hasFacet", processFacetEphemeralEntity);
+            process.IdentifiedBy(IdentifiedByCondition.AllPropertyEquivalence, "uco-core:hasFacet", processFacetEphemeralEntity);
             // Only the root Process is handed to the find-or-update call; the facets, addresses
             // and connections built above reach the graph only through the properties chained from
             // it, so a node must be linked before this call to be kept.
-            context.FindOrUpdateEntity(prefetch);
+            context.FindOrUpdateEntity(process);
         }
     }
 }
