@@ -51,7 +51,7 @@ namespace KnowledgeGraph.Visualization
         public DateTime BucketTime(DateTime dateTime, int intervalSeconds)
         {
             //round to the nearest X
-            double newSeconds = Math.Round(dateTime.TimeOfDay.TotalSeconds / (double)intervalSeconds, 0) * intervalSeconds;
+            double newSeconds = Math.Round(dateTime.TimeOfDay.TotalSeconds / intervalSeconds, 0) * intervalSeconds;
             // Rounding can give 86400 seconds for a time just before midnight, which rolls over
             // into the next day. With a 5 second interval, 12:00:07 becomes 12:00:05 and 12:00:08
             // becomes 12:00:10.
@@ -124,7 +124,7 @@ namespace KnowledgeGraph.Visualization
                         {
                             // The bucketed DateTime is stored in UserData so that the time nodes
                             // can be sorted later.
-                            NodeMap.Add(v, new Node(v, NodeType.Literal) { UserData = (object)dt });
+                            NodeMap.Add(v, new Node(v, NodeType.Literal) { UserData = dt });
                             NodeMap[v].DataType = dateTime.ToString();
                             NodeMap[v].Properties.Add("DateTime", u);
                         }
@@ -175,7 +175,7 @@ namespace KnowledgeGraph.Visualization
                 // ID. Literal "DT:" keys do not parse as a Uri here.
                 string name = string.IsNullOrEmpty(node.DataType) ? UriToId(node.IRI) : UriToId(node.DataType);
 
-                var n = new Microsoft.Msagl.Drawing.Node(node.IRI.ToString()) { LabelText = name ?? "" };
+                var n = new Microsoft.Msagl.Drawing.Node(node.IRI) { LabelText = name ?? "" };
                 if (node.UserData != null)
                     n.UserData = node.UserData;
 
@@ -193,7 +193,7 @@ namespace KnowledgeGraph.Visualization
                     {
                         // Targets that were never subjects have no NodeMap entry; adding the edge
                         // by ID creates them as bare nodes.
-                        graph.AddEdge(node.IRI.ToString(), kv.Key, v);
+                        graph.AddEdge(node.IRI, kv.Key, v);
                     }
                 }
             }

@@ -51,11 +51,11 @@ namespace KnowledgeGraph.Visualization
 
             var nodes = new Dictionary<string, Node>();
 
-            var graph = gm.MaterializedGraph.Graph;
+            var rdfGraph = gm.MaterializedGraph.Graph;
 
             // get rdf:type Uri
             var rdfTypeUri = gm.MaterializedGraph.GetUriFromPrefixNotation("rdf:type").Value;
-            var rdfTypeIRI = graph.GetUriNode(rdfTypeUri);
+            var rdfTypeIRI = rdfGraph.GetUriNode(rdfTypeUri);
 
             var dtUri = gm.MaterializedGraph.GetUriFromPrefixNotation(TypeUriHelpers.DateTime).Value;
 
@@ -78,15 +78,15 @@ namespace KnowledgeGraph.Visualization
 
                 if (t.Object.NodeType == NodeType.Literal)
                 {
-                    var dtLiteral = t.Object as ILiteralNode;
+                    var literal = t.Object as ILiteralNode;
 
                     // When bucketing applies, the literal is linked twice: once to its time bucket
                     // here and once as a plain value below.
-                    if (dtLiteral.DataType.OriginalString.Equals(dtUri.OriginalString) && gvc.BucketTimes)
+                    if (literal.DataType.OriginalString.Equals(dtUri.OriginalString) && gvc.BucketTimes)
                     {
                         // Parsed with AdjustToUniversal so that the "Z" suffix written below is
                         // true; a value that does not parse throws and aborts the whole drawing.
-                        DateTime v = DateTime.Parse(dtLiteral.Value, null, System.Globalization.DateTimeStyles.AdjustToUniversal);
+                        DateTime v = DateTime.Parse(literal.Value, null, System.Globalization.DateTimeStyles.AdjustToUniversal);
 
                         v = BucketTime(v, timeBucketSize);
 
@@ -111,17 +111,17 @@ namespace KnowledgeGraph.Visualization
                     // Literal nodes are keyed by their lexical value alone, so equal text with
                     // different datatypes or languages shares one node and keeps the first
                     // datatype seen.
-                    if (!nodes.ContainsKey(dtLiteral.Value))
+                    if (!nodes.ContainsKey(literal.Value))
                     {
-                        var nLiteral = new Node(dtLiteral.Value, NodeType.Literal) { UserData = dtLiteral.Value };
-                        nLiteral.Properties.Add("rdf:type", UriToId(dtLiteral.DataType));
-                        nodes.Add(dtLiteral.Value, nLiteral);
+                        var nLiteral = new Node(literal.Value, NodeType.Literal) { UserData = literal.Value };
+                        nLiteral.Properties.Add("rdf:type", UriToId(literal.DataType));
+                        nodes.Add(literal.Value, nLiteral);
                     }
 
                     if (!nodes[sID].RelatedNodes.ContainsKey(pID))
                         nodes[sID].RelatedNodes.Add(pID, new List<string>());
 
-                    nodes[sID].RelatedNodes[pID].Add(dtLiteral.Value);
+                    nodes[sID].RelatedNodes[pID].Add(literal.Value);
                 }
 
                 if (t.Object.NodeType == NodeType.Uri)
@@ -162,9 +162,9 @@ namespace KnowledgeGraph.Visualization
                 }
             }
 
-            Microsoft.Msagl.Drawing.Graph graph1 = new Microsoft.Msagl.Drawing.Graph("graph");
+            Microsoft.Msagl.Drawing.Graph graph = new Microsoft.Msagl.Drawing.Graph("graph");
 
-            SugiyamaLayoutSettings lSettings = (SugiyamaLayoutSettings)graph1.LayoutAlgorithmSettings;
+            SugiyamaLayoutSettings lSettings = (SugiyamaLayoutSettings)graph.LayoutAlgorithmSettings;
             // Wider spacing than the MSAGL defaults: three times between nodes and ten times
             // between layers, so long multi-line labels do not overlap.
             lSettings.NodeSeparation *= 3;
@@ -173,21 +173,21 @@ namespace KnowledgeGraph.Visualization
 
             foreach (var n in nodes.Values)
             {
-                var id = "";
+                var label = "";
 
                 if (!gvc.CompressTypes)
-                    id = !string.IsNullOrEmpty(n.DataType) ? UriToId(n.DataType) : UriToId(n.IRI);
+                    label = !string.IsNullOrEmpty(n.DataType) ? UriToId(n.DataType) : UriToId(n.IRI);
                 else
-                    id = UriToId(n.IRI) + (!string.IsNullOrEmpty(n.DataType) ? $"\nrdf:a {UriToId(n.DataType)}" : "");
+                    label = UriToId(n.IRI) + (!string.IsNullOrEmpty(n.DataType) ? $"\nrdf:a {UriToId(n.DataType)}" : "");
 
                 // Anonymous nodes get a blank label; an empty string is avoided here, while the id
                 // still carries the "_:" key for edges.
                 if (n.NodeType == NodeType.Blank)
-                    id = " ";
+                    label = " ";
 
                 // The MSAGL node id is the dictionary key, which the edge loop relies on when it
                 // matches related entries by id.
-                var nViz = new Microsoft.Msagl.Drawing.Node(n.IRI.ToString()) { LabelText = id ?? "" };
+                var nViz = new Microsoft.Msagl.Drawing.Node(n.IRI) { LabelText = label ?? "" };
 
                 if (n.UserData is not null)
                     nViz.UserData = n.UserData;
@@ -226,7 +226,7 @@ namespace KnowledgeGraph.Visualization
                 else
                     nViz.Attr.Shape = Microsoft.Msagl.Drawing.Shape.Ellipse;
 
-                graph1.AddNode(nViz);
+                graph.AddNode(nViz);
             }
 
             foreach (var n in nodes.Values)
@@ -237,49 +237,49 @@ namespace KnowledgeGraph.Visualization
                     {
                         // Only adds edges whose target became a drawn node, so a key with no node
                         // is dropped silently.
-                        if (graph1.Nodes.Any(t => t.Id == relatedEntry))
-                            graph1.AddEdge(n.IRI.ToString(), ve.Key, relatedEntry);
+                        if (graph.Nodes.Any(t => t.Id == relatedEntry))
+                            graph.AddEdge(n.IRI, ve.Key, relatedEntry);
                     }
                 }
             }
 
             // Groups anonymous nodes whose shortened ids match and pins each group to one layer.
-            foreach (string name in graph1.Nodes.Where(t => t.Id.StartsWith("_:")).Select(t => UriToId(t.Id)).Distinct())
+            foreach (string name in graph.Nodes.Where(t => t.Id.StartsWith("_:")).Select(t => UriToId(t.Id)).Distinct())
             {
-                var rNodes = graph1.Nodes.Where(t => t.Id.StartsWith("_:")).Where(t => UriToId(t.Id) == name);
-                graph1.LayerConstraints.PinNodesToSameLayer(rNodes.ToArray());
+                var rNodes = graph.Nodes.Where(t => t.Id.StartsWith("_:")).Where(t => UriToId(t.Id) == name);
+                graph.LayerConstraints.PinNodesToSameLayer(rNodes.ToArray());
             }
 
             // Same pinning for every non-time node; because of the shortening, nodes whose names
             // reduce to the same id share a layer.
-            foreach (string name in graph1.Nodes.Where(t => !t.Id.StartsWith("DT:")).Select(t => UriToId(t.Id)).Distinct())
+            foreach (string name in graph.Nodes.Where(t => !t.Id.StartsWith("DT:")).Select(t => UriToId(t.Id)).Distinct())
             {
-                var rNodes = graph1.Nodes.Where(t => !t.Id.StartsWith("DT:")).Where(t => UriToId(t.Id) == name);
-                graph1.LayerConstraints.PinNodesToSameLayer(rNodes.ToArray());
+                var rNodes = graph.Nodes.Where(t => !t.Id.StartsWith("DT:")).Where(t => UriToId(t.Id) == name);
+                graph.LayerConstraints.PinNodesToSameLayer(rNodes.ToArray());
             }
 
             if (gvc.BucketTimes)
             {
                 // fix time ordering
-                var rNodes = graph1.Nodes.Where(t => t.Id.StartsWith("DT:")).ToList();
+                var rNodes = graph.Nodes.Where(t => t.Id.StartsWith("DT:")).ToList();
                 // Sorted by the bucket DateTime kept in UserData, then chained left to right so
                 // time reads in order along the bottom layer.
                 rNodes = rNodes.OrderBy(t => (DateTime)t.UserData).ToList();
 
                 for (int i = 0; i < rNodes.Count() - 1; i++)
-                    graph1.LayerConstraints.AddLeftRightConstraint(rNodes[i], rNodes[i + 1]);
+                    graph.LayerConstraints.AddLeftRightConstraint(rNodes[i], rNodes[i + 1]);
 
                 // Time buckets all go to the deepest layer, which lies at the bottom with
                 // top-to-bottom layout.
-                graph1.LayerConstraints.PinNodesToMaxLayer(rNodes.ToArray());
+                graph.LayerConstraints.PinNodesToMaxLayer(rNodes.ToArray());
             }
 
             // colorise ?
             if (gvc.Colorise)
-                HotMapNodes(graph1.Nodes);
+                HotMapNodes(graph.Nodes);
 
-            graph1.Attr.LayerDirection = LayerDirection.TB;
-            viewer.Graph = graph1;
+            graph.Attr.LayerDirection = LayerDirection.TB;
+            viewer.Graph = graph;
             viewer.ObjectUnderMouseCursorChanged += GraphVisualizer_ObjectUnderMouseCursorChanged;
             ((IViewer)viewer).MouseUp += GraphVisualizer_MouseUp;
             return viewer;
@@ -294,17 +294,17 @@ namespace KnowledgeGraph.Visualization
         private void GraphVisualizer_MouseUp(object sender, MsaglMouseEventArgs e)
         {
             var gViewer = sender as GViewer;
-            var oldObj = gViewer?.SelectedObject as Microsoft.Msagl.Drawing.Node;
+            var node = gViewer?.SelectedObject as Microsoft.Msagl.Drawing.Node;
 
-            if (oldObj is not null)
+            if (node is not null)
             {
                 // Clicking the selected node again resets its look and clears the selection, so
                 // the next click on it marks it as selected again.
-                if (oldObj.Id == selectedNodeId)
+                if (node.Id == selectedNodeId)
                 {
-                    oldObj.Attr.LineWidth = 1;
-                    foreach (var me in oldObj.Edges)
-                        me.Attr.Color = Microsoft.Msagl.Drawing.Color.Black;
+                    node.Attr.LineWidth = 1;
+                    foreach (var edge in node.Edges)
+                        edge.Attr.Color = Microsoft.Msagl.Drawing.Color.Black;
                     selectedNodeId = "";
                 }
                 else
@@ -313,14 +313,14 @@ namespace KnowledgeGraph.Visualization
                     if (previous is not null)
                     {
                         previous.Attr.LineWidth = 1;
-                        foreach (var me in previous.Edges)
-                            me.Attr.Color = Microsoft.Msagl.Drawing.Color.Black;
+                        foreach (var edge in previous.Edges)
+                            edge.Attr.Color = Microsoft.Msagl.Drawing.Color.Black;
                     }
-                    oldObj.Attr.LineWidth = 2;
-                    foreach (var me in oldObj.Edges)
-                        me.Attr.Color = Microsoft.Msagl.Drawing.Color.Green;
+                    node.Attr.LineWidth = 2;
+                    foreach (var edge in node.Edges)
+                        edge.Attr.Color = Microsoft.Msagl.Drawing.Color.Green;
 
-                    selectedNodeId = oldObj.Id;
+                    selectedNodeId = node.Id;
                 }
             }
 
@@ -333,8 +333,8 @@ namespace KnowledgeGraph.Visualization
             if (newObj is not null && newObj.Id != selectedNodeId)
             {
                 newObj.Attr.LineWidth = 2;
-                foreach (var me in newObj.Edges)
-                    me.Attr.Color = Microsoft.Msagl.Drawing.Color.Red;
+                foreach (var edge in newObj.Edges)
+                    edge.Attr.Color = Microsoft.Msagl.Drawing.Color.Red;
             }
 
             var oldObj = (e.OldObject as DNode)?.Node;
@@ -342,8 +342,8 @@ namespace KnowledgeGraph.Visualization
             if (oldObj is not null && oldObj.Id != selectedNodeId)
             {
                 oldObj.Attr.LineWidth = 1;
-                foreach (var me in oldObj.Edges)
-                    me.Attr.Color = Microsoft.Msagl.Drawing.Color.Black;
+                foreach (var edge in oldObj.Edges)
+                    edge.Attr.Color = Microsoft.Msagl.Drawing.Color.Black;
             }
 
             (sender as GViewer)?.Refresh();
@@ -369,7 +369,7 @@ namespace KnowledgeGraph.Visualization
      
                 lower = upper;
 
-                baseColors.A += (byte)(25);
+                baseColors.A += 25;
             }
 
         }
